@@ -1,0 +1,78 @@
+using System;
+using System.Windows.Forms;
+using System.Timers;
+using System.Resources;
+using System.Windows.Forms.DataVisualization.Charting;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+/*This is a Fault/status Monitor class. It is used to determine if status is constantly changing or if the status must be updated or changed.
+ * It keeps track of fault counts and last fault time for the status or faults.
+ */
+internal class HSSFault
+{
+    private string faultDescription;
+    private string faultName;
+    private unsafe uint count;
+    [MarshalAs(UnmanagedType.U1)]
+    private unsafe bool curFaulted;
+    private System.ValueType lastFault;
+    /// <summary>
+    /// Counts fault onsets rather than samples: count and lastFault change only on a transition
+    /// from not faulted to faulted.
+    /// </summary>
+    public HSSFault(string name, string description)
+    {
+        faultDescription = description;
+        faultName = name;
+    }
+
+    public void setFaultState([MarshalAs(UnmanagedType.U1)] bool faultStatus)
+    {
+        bool trueVals = true;
+        // Repeated true reports while already faulted are ignored, so polling the same fault ten
+        // times in a row still counts once.
+        if (faultStatus == trueVals)
+        {
+            if (!curFaulted)
+            {
+                curFaulted = true;
+                count = count + 1;
+                System.DateTime curDate = System.DateTime.Now;
+                this.lastFault = curDate;
+            }
+        }
+        else if (faultStatus == false)
+        {
+            // Clearing re-arms the counter, so the next true report counts as a new occurrence.
+            curFaulted = false;
+        }
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public bool isFaulted()
+    {
+        return this.curFaulted;
+    }
+
+    public unsafe uint getFaultCount()
+    {
+        return this.count;
+    }
+
+    public void resetFaultState()
+    {
+        // Only the count is cleared; curFaulted and lastFault are kept, so a fault still active
+        // now will not count again until it clears first.
+        count = 0;
+    }
+
+    public string getFaultName()
+    {
+        return this.faultName;
+    }
+
+    public string getFaultDescription()
+    {
+        return this.faultDescription;
+    }
+}
