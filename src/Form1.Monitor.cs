@@ -75,4 +75,14 @@ internal class HSSFault
     {
         return this.faultDescription;
     }
+
+    public string getFaultDate()
+    {
+        // lastFault stays null until the first onset.
+        if (this.lastFault == null)
+        {
+            return "Never";
+        }
+        return ((System.DateTime)this.lastFault).ToString();
+    }
 }

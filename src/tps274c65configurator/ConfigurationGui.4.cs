@@ -325,18 +325,18 @@ namespace tps274c65configurator
 			}
 		}
 
-		private void manualUpdateButton_Click(object sender, System.EventArgs e) {
+		private unsafe void manualUpdateButton_Click(object sender, System.EventArgs e) {
 			HSSCommand cmd;
 			// The status request goes to whichever device the current configuration is addressed
 			// to. Any address other than UNIT_1_ADDR is treated as the second unit.
 			if (getCurrentCondorConfig().getDeviceAddress() == UNIT_1_ADDR) {
 				cmd = new HSSCommand(0x05, UNIT_1_ADDR, 0, 0);
 
-				commManager.sendPacketData(cmd.getPacketData(), cmd.getPacketSize());
+				commManager.sendPacketData(cmd.getBuffer(), cmd.getBufferLen());
 
 				sHSSReceiveTransaction txn = new sHSSReceiveTransaction();
 				txn.addr = UNIT_1_ADDR;
-				txn.recData = new byte[128];
+				txn.recData = (byte*)System.Runtime.InteropServices.Marshal.AllocHGlobal(128).ToPointer();
 
 				// The reply is read as report 0x3c with 12 bytes expected, into a 128-byte buffer.
 				txn.reportID = 0x3c;
@@ -347,11 +347,11 @@ namespace tps274c65configurator
 			else {
 				cmd = new HSSCommand(0x05, UNIT_2_ADDR, 0, 0);
 
-				commManager.sendPacketData(cmd.getPacketData(), cmd.getPacketSize());
+				commManager.sendPacketData(cmd.getBuffer(), cmd.getBufferLen());
 
 				sHSSReceiveTransaction txn = new sHSSReceiveTransaction();
 				txn.addr = UNIT_2_ADDR;
-				txn.recData = new byte[128];
+				txn.recData = (byte*)System.Runtime.InteropServices.Marshal.AllocHGlobal(128).ToPointer();
 
 				txn.reportID = 0x3c;
 				txn.receiveSize = 12;
@@ -717,29 +717,6 @@ namespace tps274c65configurator
 
 		private void exitToolStripMenuItem1_Click(object sender, System.EventArgs e) {
 			Application.Exit();
-		}
-
-		/// <summary>
-		/// Components are disposed first; the finally block makes sure the base form is disposed
-		/// even if that throws.
-		/// </summary>
-		protected override void Dispose(bool disposing)
-		{
-			if (disposing)
-			{
-				try
-				{
-					DisposeComponents();
-				}
-				finally
-				{
-					base.Dispose(true);
-				}
-			}
-			else
-			{
-				base.Dispose(false);
-			}
 		}
 	}
 }
