@@ -52,9 +52,23 @@ public class GuiFixture : IDisposable
         return (T)Form.Controls.Find(name, true)[0];
     }
 
+    // A menu or status strip item, looked for through the drop-down menus.
     public ToolStripItem Item(string name)
     {
-        return Get(() => Form.Controls.OfType<ToolStrip>().Select(s => s.Items.Find(name, true)).First(f => f.Length > 0)[0]);
+        return Get(() => Form.Controls.OfType<ToolStrip>().SelectMany(s => Items(s.Items)).First(i => i.Name == name));
+    }
+
+    private static System.Collections.Generic.IEnumerable<ToolStripItem> Items(ToolStripItemCollection items)
+    {
+        foreach (ToolStripItem item in items)
+        {
+            yield return item;
+            if (item is ToolStripDropDownItem menu)
+            {
+                foreach (ToolStripItem sub in Items(menu.DropDownItems))
+                    yield return sub;
+            }
+        }
     }
 
     public string Status()
@@ -76,13 +90,48 @@ public class GuiFixture : IDisposable
             Find<CheckedListBox>("chanEnableBoxGroup").GetItemChecked(i) == ((HssBoard.chip(address)[29] & (1 << i)) != 0))));
     }
 
-    // The form of a modal window (dialog or message box) opened while action runs, once it shows.
-    public Form Modal(Action action)
+    // Clicks a menu item without waiting, since it may open a modal window.
+    public void Menu(string name)
     {
-        Form.BeginInvoke(action);
+        ToolStripItem item = Item(name);
+        Form.BeginInvoke((Action)(() => item.PerformClick()));
+    }
+
+    // Waits for the modal window (file dialog or message box) with this title and clicks its button.
+    public void Answer(string title, string button, string fileName = null)
+    {
         Form modal = null;
-        WaitFor(() => (modal = Get(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != Form && f.Visible))) != null);
-        return modal;
+        WaitFor(() => (modal = Get(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != Form && f.Visible && f.Text == title))) != null);
+        Do(() =>
+        {
+            if (fileName != null)
+                modal.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = fileName;
+            modal.Controls.OfType<Button>().First(b => b.Text == button).PerformClick();
+        });
+        WaitFor(() => !Get(() => modal.Visible));
+    }
+
+    // How many register writes (command 1) have reached the board.
+    public int Writes()
+    {
+        lock (HssBoard.Commands)
+        {
+            return HssBoard.Commands.Count(c => c[0] == 1);
+        }
+    }
+
+    // Clears both chips on the board and shows Device #1 read back from it.
+    public void Reset()
+    {
+        foreach (HssChip chip in HssBoard.Chips)
+        {
+            Array.Clear(chip.Registers, 0, chip.Registers.Length);
+            Array.Clear(chip.Status, 0, chip.Status.Length);
+            Array.Clear(chip.Adc, 0, chip.Adc.Length);
+        }
+        SelectDevice(1);
+        SelectDevice(0);
+        Thread.Sleep(300);
     }
 
     public void Dispose()
