@@ -92,6 +92,15 @@ public static class HssBoard
         }
     }
 
+    // How many replies of that report wait to be read.
+    public static int waiting(byte reportId)
+    {
+        lock (Commands)
+        {
+            return pending.ContainsKey(reportId) ? pending[reportId].Count : 0;
+        }
+    }
+
     private static void reply(byte reportId, params byte[] payload)
     {
         if (!pending.ContainsKey(reportId))

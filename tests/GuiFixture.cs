@@ -24,15 +24,15 @@ public class GuiFixture : IDisposable
         ui.SetApartmentState(ApartmentState.STA);
         ui.Start();
         WaitFor(() => Form != null && Form.IsHandleCreated);
-        WaitFor(() => Status() == "Connected");
+        WaitFor(() => Status() == "Connected", 8000, () => Status() + " / " + Log());
     }
 
-    public static void WaitFor(Func<bool> condition, int milliseconds = 8000)
+    public static void WaitFor(Func<bool> condition, int milliseconds = 8000, Func<string> state = null)
     {
         Stopwatch watch = Stopwatch.StartNew();
         while (!condition())
         {
-            Assert.True(watch.ElapsedMilliseconds < milliseconds, "timed out");
+            Assert.True(watch.ElapsedMilliseconds < milliseconds, "timed out " + state?.Invoke());
             Thread.Sleep(50);
         }
     }
@@ -86,8 +86,10 @@ public class GuiFixture : IDisposable
     {
         byte address = index == 0 ? (byte)2 : (byte)5;
         Do(() => Find<ComboBox>("deviceSelectorCombo").SelectedIndex = index);
-        WaitFor(() => Get(() => Enumerable.Range(0, 4).All(i =>
+        WaitFor(() => HssBoard.waiting(62) == 0 && Get(() => Enumerable.Range(0, 4).All(i =>
             Find<CheckedListBox>("chanEnableBoxGroup").GetItemChecked(i) == ((HssBoard.chip(address)[29] & (1 << i)) != 0))));
+        Thread.Sleep(150);
+        Do(() => { });
     }
 
     // Clicks a menu item without waiting, since it may open a modal window.
@@ -120,9 +122,11 @@ public class GuiFixture : IDisposable
         }
     }
 
-    // Clears both chips on the board and shows Device #1 read back from it.
+    // Clears both chips on the board and shows Device #1 read back from it, closing any window a
+    // failed test left open.
     public void Reset()
     {
+        Do(() => Application.OpenForms.Cast<Form>().Where(f => f != Form).ToList().ForEach(f => f.Close()));
         foreach (HssChip chip in HssBoard.Chips)
         {
             Array.Clear(chip.Registers, 0, chip.Registers.Length);
@@ -131,7 +135,6 @@ public class GuiFixture : IDisposable
         }
         SelectDevice(1);
         SelectDevice(0);
-        Thread.Sleep(300);
     }
 
     public void Dispose()

@@ -93,9 +93,10 @@ public class RegisterTests
         Assert.False(gui.Get(() => gui.Find<CheckBox>("keepStateBox1").Enabled));
     }
 
-    private static string TempFile(params string[] lines)
+    // The form closes a file it reads only after its message box, so each file gets its own name.
+    private static string TempFile(string name, params string[] lines)
     {
-        string path = Path.GetTempFileName() + ".txt";
+        string path = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, name);
         File.WriteAllLines(path, lines);
         return path;
     }
@@ -105,7 +106,8 @@ public class RegisterTests
     {
         gui.Do(() => gui.Find<ComboBox>("chan12CurrentLimitBox").SelectedIndex = 7);
         gui.Do(() => gui.Find<ComboBox>("chan12DurationBox").SelectedIndex = 2);
-        string path = Path.GetTempFileName() + ".txt";
+        string path = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "saved.txt");
+        File.Delete(path);
         gui.Menu("saveMenuItem");
         gui.Answer("Save As", "Save", path);
         gui.Answer("Configuration Saved", "OK");
@@ -137,8 +139,9 @@ public class RegisterTests
         // The menu is greyed while the shown chip has a channel on; the other chip is checked too.
         gui.SelectDevice(1);
         gui.Do(() => Channels.SetItemChecked(0, true));
-        Assert.False(gui.Get(() => gui.Item("loadConfigMenuItem").Enabled));
+        GuiFixture.WaitFor(() => !gui.Get(() => gui.Item("loadConfigMenuItem").Enabled));
         gui.SelectDevice(0);
+        GuiFixture.WaitFor(() => gui.Get(() => gui.Item("loadConfigMenuItem").Enabled));
         gui.Menu("loadConfigMenuItem");
         gui.Answer("Channels Enabled!", "OK");
         gui.SelectDevice(1);
@@ -146,17 +149,17 @@ public class RegisterTests
         gui.SelectDevice(0);
 
         gui.Menu("loadConfigMenuItem");
-        gui.Answer("Open", "Open", TempFile("HELLO", "2", "33,1"));
+        gui.Answer("Open", "Open", TempFile("magic.txt", "HELLO", "2", "33,1"));
         gui.Answer("Error Opening File!", "OK");
 
         gui.Menu("loadConfigMenuItem");
-        gui.Answer("Open", "Open", TempFile("TPS274C65CONFIGURATOR", "/* Device */", "7", "33,1"));
+        gui.Answer("Open", "Open", TempFile("address.txt", "TPS274C65CONFIGURATOR", "/* Device */", "7", "33,1"));
         gui.Answer("Error parsing the opened file.", "OK");
 
         // A file that ends before the second chip's section writes nothing.
         int writes = gui.Writes();
         gui.Menu("loadConfigMenuItem");
-        gui.Answer("Open", "Open", TempFile("TPS274C65CONFIGURATOR", "/* Device */", "2", "/* c */", "bad line", "33,1"));
+        gui.Answer("Open", "Open", TempFile("short.txt", "TPS274C65CONFIGURATOR", "/* Device */", "2", "/* c */", "bad line", "33,1"));
         System.Threading.Thread.Sleep(300);
         Assert.Equal(writes, gui.Writes());
         Assert.Equal(0, HssBoard.chip(2)[33]);

@@ -230,6 +230,7 @@ namespace tps274c65configurator
             // label44
             // 
             this.label44.AutoSize = true;
+            this.label44.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label44.Location = new System.Drawing.Point(70, 139);
             this.label44.Name = "label44";
             this.label44.Size = new System.Drawing.Size(42, 13);
@@ -239,6 +240,7 @@ namespace tps274c65configurator
             // less800mABox
             // 
             this.less800mABox.AutoSize = true;
+            this.less800mABox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.less800mABox.Location = new System.Drawing.Point(120, 137);
             this.less800mABox.Name = "less800mABox";
             this.less800mABox.Size = new System.Drawing.Size(70, 17);
@@ -249,6 +251,7 @@ namespace tps274c65configurator
             // greater800mABox
             // 
             this.greater800mABox.AutoSize = true;
+            this.greater800mABox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.greater800mABox.Location = new System.Drawing.Point(200, 137);
             this.greater800mABox.Name = "greater800mABox";
             this.greater800mABox.Size = new System.Drawing.Size(70, 17);
