@@ -1,6 +1,5 @@
 using System.Linq;
 using System.Windows.Forms;
-using tps274c65configurator;
 using Xunit;
 
 [Collection("gui")]
@@ -40,11 +39,11 @@ public class ConsoleTests
     [Fact]
     public void AnUnknownCommandIsAnsweredAndSendsNothing()
     {
-        int commands = gui.Get(() => { lock (HssBoard.Commands) return HssBoard.Commands.Count(c => c[0] != 5); });
+        int commands = gui.Sent(1) + gui.Sent(2);
         Send("HELLO");
         Assert.Contains("Unknown command", ConsoleLog());
         System.Threading.Thread.Sleep(300);
-        Assert.Equal(commands, gui.Get(() => { lock (HssBoard.Commands) return HssBoard.Commands.Count(c => c[0] != 5); }));
+        Assert.Equal(commands, gui.Sent(1) + gui.Sent(2));
         gui.Do(() => gui.Find<TabControl>("mainTabControl").SelectedIndex = 0);
     }
 }

@@ -113,12 +113,12 @@ public class GuiFixture : IDisposable
         WaitFor(() => !Get(() => modal.Visible));
     }
 
-    // How many register writes (command 1) have reached the board.
-    public int Writes()
+    // How many commands of one kind (1 write, 2 read) have reached the board.
+    public int Sent(byte command)
     {
         lock (HssBoard.Commands)
         {
-            return HssBoard.Commands.Count(c => c[0] == 1);
+            return HssBoard.Commands.Count(c => c[0] == command);
         }
     }
 

@@ -157,11 +157,11 @@ public class RegisterTests
         gui.Answer("Error parsing the opened file.", "OK");
 
         // A file that ends before the second chip's section writes nothing.
-        int writes = gui.Writes();
+        int writes = gui.Sent(1);
         gui.Menu("loadConfigMenuItem");
         gui.Answer("Open", "Open", TempFile("short.txt", "TPS274C65CONFIGURATOR", "/* Device */", "2", "/* c */", "bad line", "33,1"));
         System.Threading.Thread.Sleep(300);
-        Assert.Equal(writes, gui.Writes());
+        Assert.Equal(writes, gui.Sent(1));
         Assert.Equal(0, HssBoard.chip(2)[33]);
     }
 }
