@@ -69,7 +69,7 @@ internal partial class HSSCommunicationManager
     /// <summary>
     /// Waits initialDelay, then asks up to retries times, retryDelayMS apart, for the report; only
     /// a report with the asked ID and HSS_USB_CMD in its last four bytes is taken, and its first
-    /// receiveSize bytes go to recData.
+    /// receiveSize bytes go to recData. When none arrives, recData is released and set to null.
     /// </summary>
     private static unsafe void performReceiveTransaction(HSSCommunicationManager manager, sHSSReceiveTransaction trans)
     {
@@ -90,5 +90,7 @@ internal partial class HSSCommunicationManager
             }
             Module1.Sleep(trans.retryDelayMS);
         }
+        Marshal.FreeHGlobal(new IntPtr(trans.recData));
+        trans.recData = null;
     }
 }

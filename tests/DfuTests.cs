@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using tps274c65configurator;
 using Xunit;
@@ -16,9 +17,17 @@ public class DfuTests
     [Fact]
     public void EnteringDfuDisconnectsAndKeepsRunning()
     {
+        // Entered just before the next fault poll, which then finds the board gone from the bus.
+        int logged = gui.Log().Length;
+        int polls = gui.Sent(5);
+        Assert.True(SpinWait.SpinUntil(() => gui.Sent(5) > polls, 2000));
+        Thread.Sleep(470);
         gui.Menu("enterDFUModeToolStripMenuItem");
         GuiFixture.WaitFor(() => gui.Status() == "Disconnected");
-        Assert.Contains("DFU mode", gui.Log());
+        Thread.Sleep(300); // the poll's reply handler may still be under way
+        string log = gui.Log().Substring(logged);
+        Assert.Contains("DFU mode", log);
+        Assert.DoesNotContain("fault detected", log, System.StringComparison.OrdinalIgnoreCase);
         lock (HssBoard.Commands)
         {
             Assert.Contains(HssBoard.Commands, c => c[0] == 4);
