@@ -16,14 +16,17 @@ public class GuiFixture : IDisposable
 
     public GuiFixture()
     {
+        Exception failed = null;
         Thread ui = new Thread(() =>
         {
-            Form = new ConfigurationGui();
+            try { Form = new ConfigurationGui(); }
+            catch (Exception e) { failed = e; return; } // with no X display, say so
             Application.Run(Form);
         });
         ui.SetApartmentState(ApartmentState.STA);
         ui.Start();
-        WaitFor(() => Form != null && Form.IsHandleCreated);
+        WaitFor(() => failed != null || Form != null && Form.IsHandleCreated);
+        Assert.Null(failed);
         WaitFor(() => Status() == "Connected", 8000, () => Status() + " / " + Log());
     }
 
