@@ -13,11 +13,12 @@ using Xunit;
 public class GuiFixture : IDisposable
 {
     public ConfigurationGui Form;
+    private readonly Thread ui;
 
     public GuiFixture()
     {
         Exception failed = null;
-        Thread ui = new Thread(() =>
+        ui = new Thread(() =>
         {
             try { Form = new ConfigurationGui(); }
             catch (Exception e) { failed = e; return; } // with no X display, say so
@@ -140,9 +141,11 @@ public class GuiFixture : IDisposable
         SelectDevice(0);
     }
 
+    // Closes the window while the connection thread waits on the UI thread to show a request.
     public void Dispose()
     {
-        Do(() => Form.Close());
+        Form.BeginInvoke((Action)(() => { ConfigurationGui.connQueue.Enqueue(1); Thread.Sleep(400); Form.Close(); }));
+        WaitFor(() => !ui.IsAlive, 8000, () => "the window did not close");
     }
 }
 

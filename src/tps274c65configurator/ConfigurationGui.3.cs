@@ -165,12 +165,13 @@ namespace tps274c65configurator {
 		/// <summary>
 		/// Setting isShuttingDown makes each worker loop exit once its current sleep ends. The
 		/// busy-wait blocks the close until the connection and sense threads are gone, which takes
-		/// up to about 300 ms.
+		/// up to about 300 ms. It keeps handling the UI thread's messages, so a worker waiting in
+		/// Invoke can finish.
 		/// </summary>
 		private void ConfigurationGui_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e) {
 			isShuttingDown = true;
 
-			while (connThread.IsAlive || senseThread.IsAlive) { }
+			while (connThread.IsAlive || senseThread.IsAlive) { System.Windows.Forms.Application.DoEvents(); }
 
 			// The receive handler is detached only after the waited-for workers have stopped.
 			commManager.hssReceiveBufferDelegate -= recHandler;

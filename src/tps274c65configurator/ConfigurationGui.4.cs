@@ -483,216 +483,217 @@ namespace tps274c65configurator
 
 				if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
 				{
-					System.IO.StreamReader file = new System.IO.StreamReader(dialog.FileName);
-					string magic = file.ReadLine();
-					if (magic != magicFileWord) {
-						MessageBox.Show("File is in wrong format.", "Error Opening File!", MessageBoxButtons.OK, MessageBoxIcon.Error);
-						file.Close();
-					}
-					else {
-						string comment = file.ReadLine();	//junk comment line
-						string DEV_ADDR = file.ReadLine();
-						// The address line is compared with UNIT_1_ADDR as text, so the first
-						// device section has to be written first, as saveMenuItem_Click writes it.
-						if (DEV_ADDR == UNIT_1_ADDR.ToString()) {
+					using (System.IO.StreamReader file = new System.IO.StreamReader(dialog.FileName)) {
+						string magic = file.ReadLine();
+						if (magic != magicFileWord) {
+							MessageBox.Show("File is in wrong format.", "Error Opening File!", MessageBoxButtons.OK, MessageBoxIcon.Error);
+							file.Close();
+						}
+						else {
+							string comment = file.ReadLine();	//junk comment line
+							string DEV_ADDR = file.ReadLine();
+							// The address line is compared with UNIT_1_ADDR as text, so the first
+							// device section has to be written first, as saveMenuItem_Click writes it.
+							if (DEV_ADDR == UNIT_1_ADDR.ToString()) {
 
-							string tempStr = file.ReadLine();
-							if (tempStr == null){
-								file.Close();
-							}
-							else {
-								while (tempStr != null) {
-									if (tempStr.Contains("/*") == true) {
-										tempStr = file.ReadLine();
-									}
-									else{
-										char[] delimeter = { ',' };
-										string[] configLine = tempStr.Split(delimeter);
-										// Lines that don't have exactly one comma, such as a stray
-										// address line or a blank line, are skipped rather than
-										// failing the load.
-										if (configLine.Length != 2) {
-											tempStr = file.ReadLine();
-										}
-										else {
-											// int.Parse throws on a non-numeric field, and the
-											// cast keeps only the low eight bits, so a value such
-											// as 300 becomes 44.
-											byte reg = (byte)int.Parse(configLine[0]);
-											byte regValue = (byte)int.Parse(configLine[1]);
-											// Offsets that match no case are skipped without
-											// notice, and a repeated offset overwrites the earlier
-											// value.
-											switch (reg) {
-											case TPS274C65_SW_CONF_REG_OFFSET:
-												condorConfig1.setEnable(regValue);
-												break;
-											case TPS274C65_LEDn_CONF_REG_1_4_OFFSET:
-												condorConfig1.setLED1(regValue);
-												break;
-											case TPS274C65_LEDn_CONF_REG_5_8_OFFSET:
-												condorConfig1.setLED2(regValue);
-												break;
-											case TPS274C65_WD_CONF_REG_OFFSET:
-												condorConfig1.setWDFaultChannels(regValue);
-												break;
-											case TPS274C65_DEV_CONF_REG1_OFFSET:
-												condorConfig1.setConfig1(regValue);
-												break;
-											case TPS274C65_DEV_CONF_REG2_OFFSET:
-												condorConfig1.setConfig2(regValue);
-												break;
-											case TPS274C65_DEV_CONF_REG3_OFFSET:
-												condorConfig1.setConfig3(regValue);
-												break;
-											case TPS274C65_DEV_CONF_REG4_OFFSET:
-												condorConfig1.setConfig4(regValue);
-												break;
-											case TPS274C65_DEV_CONF_REG5_OFFSET:
-												condorConfig1.setConfig5(regValue);
-												break;
-											case TPS274C65_DEV_CONF_REG6_OFFSET:
-												condorConfig1.setConfig6(regValue);
-												break;
-											case TPS274C65_FM_CONF_REG_OFFSET:
-												condorConfig1.setFaultMask(regValue);
-												break;
-											case TPS274C65_WB_OFF_CONF_REG_OFFSET:
-												condorConfig1.setWireBreakOff(regValue);
-												break;
-											case TPS274C65_WB_ON_CONF_REG_OFFSET:
-												condorConfig1.setWireBreakOn(regValue);
-												break;
-											case TPS274C65_VS_SHORT_OFFSET:
-												condorConfig1.setVsShort(regValue);
-												break;
-											case TPS274C65_ADC_CONF_ISNS_OFFSET:
-												condorConfig1.setISNSConf(regValue);
-												break;
-											case TPS274C65_ADC_CONF_TSNS_OFFSET:
-												condorConfig1.setTSNSConf(regValue);
-												break;
-											case TPS274C65_ADC_CONF_VSNS_OFFSET:
-												condorConfig1.setVSNSConf(regValue);
-												break;
-											case TPS274C65_ADC_CONF_ADC_REG_OFFSET:
-												condorConfig1.setADCConf(regValue);
-												break;
-											}
-											tempStr = file.ReadLine();
-										}
-									}
-									if (tempStr == null) {
-										break;
-									}
-									else if (tempStr == (5).ToString()) {
-										break;
-									}
-
+								string tempStr = file.ReadLine();
+								if (tempStr == null){
+									file.Close();
 								}
-
-								// Reaching the end of the file before the second device's section
-								// leaves condorConfig1 changed in memory, but nothing is written
-								// to the device and the GUI is not refreshed.
-								if (tempStr != null) {
-									// The second address line is skipped only when it reads "5";
-									// otherwise that line is handed to the parser.
-									if (tempStr == (5).ToString())
-									{
-										tempStr = file.ReadLine();
-									}
-
+								else {
 									while (tempStr != null) {
 										if (tempStr.Contains("/*") == true) {
 											tempStr = file.ReadLine();
 										}
-										else {
+										else{
 											char[] delimeter = { ',' };
 											string[] configLine = tempStr.Split(delimeter);
+											// Lines that don't have exactly one comma, such as a stray
+											// address line or a blank line, are skipped rather than
+											// failing the load.
 											if (configLine.Length != 2) {
 												tempStr = file.ReadLine();
 											}
 											else {
+												// int.Parse throws on a non-numeric field, and the
+												// cast keeps only the low eight bits, so a value such
+												// as 300 becomes 44.
 												byte reg = (byte)int.Parse(configLine[0]);
 												byte regValue = (byte)int.Parse(configLine[1]);
+												// Offsets that match no case are skipped without
+												// notice, and a repeated offset overwrites the earlier
+												// value.
 												switch (reg) {
 												case TPS274C65_SW_CONF_REG_OFFSET:
-													condorConfig2.setEnable(regValue);
+													condorConfig1.setEnable(regValue);
 													break;
 												case TPS274C65_LEDn_CONF_REG_1_4_OFFSET:
-													condorConfig2.setLED1(regValue);
+													condorConfig1.setLED1(regValue);
 													break;
 												case TPS274C65_LEDn_CONF_REG_5_8_OFFSET:
-													condorConfig2.setLED2(regValue);
+													condorConfig1.setLED2(regValue);
 													break;
 												case TPS274C65_WD_CONF_REG_OFFSET:
-													condorConfig2.setWDFaultChannels(regValue);
+													condorConfig1.setWDFaultChannels(regValue);
 													break;
 												case TPS274C65_DEV_CONF_REG1_OFFSET:
-													condorConfig2.setConfig1(regValue);
+													condorConfig1.setConfig1(regValue);
 													break;
 												case TPS274C65_DEV_CONF_REG2_OFFSET:
-													condorConfig2.setConfig2(regValue);
+													condorConfig1.setConfig2(regValue);
 													break;
 												case TPS274C65_DEV_CONF_REG3_OFFSET:
-													condorConfig2.setConfig3(regValue);
+													condorConfig1.setConfig3(regValue);
 													break;
 												case TPS274C65_DEV_CONF_REG4_OFFSET:
-													condorConfig2.setConfig4(regValue);
+													condorConfig1.setConfig4(regValue);
 													break;
 												case TPS274C65_DEV_CONF_REG5_OFFSET:
-													condorConfig2.setConfig5(regValue);
+													condorConfig1.setConfig5(regValue);
 													break;
 												case TPS274C65_DEV_CONF_REG6_OFFSET:
-													condorConfig2.setConfig6(regValue);
+													condorConfig1.setConfig6(regValue);
 													break;
 												case TPS274C65_FM_CONF_REG_OFFSET:
-													condorConfig2.setFaultMask(regValue);
+													condorConfig1.setFaultMask(regValue);
 													break;
 												case TPS274C65_WB_OFF_CONF_REG_OFFSET:
-													condorConfig2.setWireBreakOff(regValue);
+													condorConfig1.setWireBreakOff(regValue);
 													break;
 												case TPS274C65_WB_ON_CONF_REG_OFFSET:
-													condorConfig2.setWireBreakOn(regValue);
+													condorConfig1.setWireBreakOn(regValue);
 													break;
 												case TPS274C65_VS_SHORT_OFFSET:
-													condorConfig2.setVsShort(regValue);
+													condorConfig1.setVsShort(regValue);
 													break;
 												case TPS274C65_ADC_CONF_ISNS_OFFSET:
-													condorConfig2.setISNSConf(regValue);
+													condorConfig1.setISNSConf(regValue);
 													break;
 												case TPS274C65_ADC_CONF_TSNS_OFFSET:
-													condorConfig2.setTSNSConf(regValue);
+													condorConfig1.setTSNSConf(regValue);
 													break;
 												case TPS274C65_ADC_CONF_VSNS_OFFSET:
-													condorConfig2.setVSNSConf(regValue);
+													condorConfig1.setVSNSConf(regValue);
 													break;
 												case TPS274C65_ADC_CONF_ADC_REG_OFFSET:
-													condorConfig2.setADCConf(regValue);
+													condorConfig1.setADCConf(regValue);
 													break;
 												}
 												tempStr = file.ReadLine();
 											}
 										}
+										if (tempStr == null) {
+											break;
+										}
+										else if (tempStr == (5).ToString()) {
+											break;
+										}
+
 									}
 
-									file.Close();
-									//update registers in EVM based off new configs
-									this.rawWriteFromConfig(condorConfig1);
-									this.rawWriteFromConfig(condorConfig2);
+									// Reaching the end of the file before the second device's section
+									// leaves condorConfig1 changed in memory, but nothing is written
+									// to the device and the GUI is not refreshed.
+									if (tempStr != null) {
+										// The second address line is skipped only when it reads "5";
+										// otherwise that line is handed to the parser.
+										if (tempStr == (5).ToString())
+										{
+											tempStr = file.ReadLine();
+										}
 
-									this.updateGuiFromConfig(true);
-									logMessageToWindow("Loaded {0} file configuration into device", dialog.FileName);
-									MessageBox.Show("Configuration loaded from " + dialog.FileName, "Configuration Loaded", MessageBoxButtons.OK, MessageBoxIcon.Information);
-								}
-								else {
-									file.Close();
+										while (tempStr != null) {
+											if (tempStr.Contains("/*") == true) {
+												tempStr = file.ReadLine();
+											}
+											else {
+												char[] delimeter = { ',' };
+												string[] configLine = tempStr.Split(delimeter);
+												if (configLine.Length != 2) {
+													tempStr = file.ReadLine();
+												}
+												else {
+													byte reg = (byte)int.Parse(configLine[0]);
+													byte regValue = (byte)int.Parse(configLine[1]);
+													switch (reg) {
+													case TPS274C65_SW_CONF_REG_OFFSET:
+														condorConfig2.setEnable(regValue);
+														break;
+													case TPS274C65_LEDn_CONF_REG_1_4_OFFSET:
+														condorConfig2.setLED1(regValue);
+														break;
+													case TPS274C65_LEDn_CONF_REG_5_8_OFFSET:
+														condorConfig2.setLED2(regValue);
+														break;
+													case TPS274C65_WD_CONF_REG_OFFSET:
+														condorConfig2.setWDFaultChannels(regValue);
+														break;
+													case TPS274C65_DEV_CONF_REG1_OFFSET:
+														condorConfig2.setConfig1(regValue);
+														break;
+													case TPS274C65_DEV_CONF_REG2_OFFSET:
+														condorConfig2.setConfig2(regValue);
+														break;
+													case TPS274C65_DEV_CONF_REG3_OFFSET:
+														condorConfig2.setConfig3(regValue);
+														break;
+													case TPS274C65_DEV_CONF_REG4_OFFSET:
+														condorConfig2.setConfig4(regValue);
+														break;
+													case TPS274C65_DEV_CONF_REG5_OFFSET:
+														condorConfig2.setConfig5(regValue);
+														break;
+													case TPS274C65_DEV_CONF_REG6_OFFSET:
+														condorConfig2.setConfig6(regValue);
+														break;
+													case TPS274C65_FM_CONF_REG_OFFSET:
+														condorConfig2.setFaultMask(regValue);
+														break;
+													case TPS274C65_WB_OFF_CONF_REG_OFFSET:
+														condorConfig2.setWireBreakOff(regValue);
+														break;
+													case TPS274C65_WB_ON_CONF_REG_OFFSET:
+														condorConfig2.setWireBreakOn(regValue);
+														break;
+													case TPS274C65_VS_SHORT_OFFSET:
+														condorConfig2.setVsShort(regValue);
+														break;
+													case TPS274C65_ADC_CONF_ISNS_OFFSET:
+														condorConfig2.setISNSConf(regValue);
+														break;
+													case TPS274C65_ADC_CONF_TSNS_OFFSET:
+														condorConfig2.setTSNSConf(regValue);
+														break;
+													case TPS274C65_ADC_CONF_VSNS_OFFSET:
+														condorConfig2.setVSNSConf(regValue);
+														break;
+													case TPS274C65_ADC_CONF_ADC_REG_OFFSET:
+														condorConfig2.setADCConf(regValue);
+														break;
+													}
+													tempStr = file.ReadLine();
+												}
+											}
+										}
+
+										file.Close();
+										//update registers in EVM based off new configs
+										this.rawWriteFromConfig(condorConfig1);
+										this.rawWriteFromConfig(condorConfig2);
+
+										this.updateGuiFromConfig(true);
+										logMessageToWindow("Loaded {0} file configuration into device", dialog.FileName);
+										MessageBox.Show("Configuration loaded from " + dialog.FileName, "Configuration Loaded", MessageBoxButtons.OK, MessageBoxIcon.Information);
+									}
+									else {
+										file.Close();
+									}
 								}
 							}
-						}
-						else {
-							MessageBox.Show("Parse Error!", "Error parsing the opened file.", MessageBoxButtons.OK, MessageBoxIcon.Error);
-							file.Close();
+							else {
+								MessageBox.Show("Parse Error!", "Error parsing the opened file.", MessageBoxButtons.OK, MessageBoxIcon.Error);
+								file.Close();
+							}
 						}
 					}
 				}
