@@ -3,10 +3,10 @@ namespace tps274c65configurator
     public partial class ConfigurationGui : System.Windows.Forms.Form
     {
         /// <summary>
-        /// Goes on from Part2: the statistics reset button, the global fault lights and the
-        /// Configuration tab with the settings that Part4 does not place.
+        /// Goes on from InitializeFaultView: the statistics reset button, the global fault lights
+        /// and the Configuration tab with the settings that InitializeConsoleAndLog does not place.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeConfigurationTab()
         {
             this.resetStatButton.Name = "resetStatButton";
             this.resetStatButton.Size = new System.Drawing.Size(225, 23);

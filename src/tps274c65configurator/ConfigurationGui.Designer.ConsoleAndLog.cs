@@ -2,7 +2,11 @@ namespace tps274c65configurator
 {
     public partial class ConfigurationGui : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart4() {
+        /// <summary>
+        /// Places the rest of the Configuration tab, the Console Writer and Log tabs, the device
+        /// choice and the form itself, then resumes layout.
+        /// </summary>
+        private void InitializeConsoleAndLog() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ConfigurationGui));
             // 
             // parallel12CheckBox
@@ -786,7 +790,7 @@ namespace tps274c65configurator
             this.Name = "ConfigurationGui";
             this.Text = "TSP274C65 Configurator v1.0.0";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ConfigurationGui_FormClosing);
-            this.Load += new System.EventHandler(this.SelectElementForm_Load);
+            this.Load += new System.EventHandler(this.ConfigurationGui_Load);
             this.statusStrip1.ResumeLayout(false);
             this.statusStrip1.PerformLayout();
             this.menuStrip1.ResumeLayout(false);

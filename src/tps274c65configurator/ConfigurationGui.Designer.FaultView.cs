@@ -18,7 +18,7 @@ namespace tps274c65configurator
         /// Sets up the LED and channel lists, the current chart with all four series disabled, and
         /// the Fault View tab.
         /// </summary>
-        void InitializeComponentPart2()
+        void InitializeFaultView()
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof(ConfigurationGui));
             ChartArea chartArea1 = new ChartArea();
@@ -66,7 +66,7 @@ namespace tps274c65configurator
             this.chanEnableBoxGroup.Name = "chanEnableBoxGroup";
             this.chanEnableBoxGroup.Size = new Size(181, 64);
             this.chanEnableBoxGroup.TabIndex = 0;
-            this.chanEnableBoxGroup.ItemCheck += new System.Windows.Forms.ItemCheckEventHandler(this.checkedListBox1_ItemCheck);
+            this.chanEnableBoxGroup.ItemCheck += new System.Windows.Forms.ItemCheckEventHandler(this.chanEnableBoxGroup_ItemCheck);
             // 
             // senseChart
             // 

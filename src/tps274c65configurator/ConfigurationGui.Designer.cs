@@ -3,21 +3,21 @@ namespace tps274c65configurator
     public partial class ConfigurationGui : System.Windows.Forms.Form
     {
         /// <summary>
-        /// Required method for Designer support: the four parts run in order, Part1 creating every
-        /// control and suspending layout, Part4 resuming it.
+        /// Required method for Designer support: the four parts run in order, InitializeMainTab
+        /// creating every control and suspending layout, InitializeConsoleAndLog resuming it.
         /// </summary>
         private void InitializeComponent()
         {
-            this.InitializeComponentPart1();
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
+            this.InitializeMainTab();
+            this.InitializeFaultView();
+            this.InitializeConfigurationTab();
+            this.InitializeConsoleAndLog();
         }
 
         /// <summary>
         /// Creates the controls, then lays out the menus, the status strip, the tabs and the Main tab.
         /// </summary>
-        private void InitializeComponentPart1()
+        private void InitializeMainTab()
         {
             this.components = new System.ComponentModel.Container();
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();

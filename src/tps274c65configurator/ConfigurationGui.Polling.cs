@@ -181,7 +181,7 @@ namespace tps274c65configurator {
 		/// Combo index 0 maps to address 2 and index 1 to address 5. Any other index, such as -1
 		/// when nothing is selected, leaves the enable state unchanged.
 		/// </summary>
-		private void checkedListBox1_ItemCheck(object sender, System.Windows.Forms.ItemCheckEventArgs e) {
+		private void chanEnableBoxGroup_ItemCheck(object sender, System.Windows.Forms.ItemCheckEventArgs e) {
 			if ((deviceSelectorCombo.SelectedIndex == 0)) {
 				this.updateEnable(2, e);
 			}

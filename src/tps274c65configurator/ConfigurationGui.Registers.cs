@@ -14,7 +14,7 @@ namespace tps274c65configurator
 		/// Creates the two chip configurations and the board connection, loads the fault lights,
 		/// makes the first selections and starts the connection, sense and fault threads.
 		/// </summary>
-		private void SelectElementForm_Load(object sender, EventArgs e)
+		private void ConfigurationGui_Load(object sender, EventArgs e)
 		{
 			ComponentResourceManager resources = new ComponentResourceManager(typeof(ConfigurationGui));
 			condorConfig1 = new CondorConfiguration(2);
