@@ -8,7 +8,7 @@ namespace tps274c65configurator
 	{
 		/// <summary>
 		/// Asks the selected chip for all its registers (command 3). The reply arrives as report
-		/// 0x3E (62) in bufferReceiveEventHandler, which frees the 128-byte buffer allocated here.
+		/// HSS_CONFIG_ID in bufferReceiveEventHandler, which frees the 128-byte buffer allocated here.
 		/// </summary>
 		private unsafe void updateMainGUIFromSelection( )
 		{
@@ -18,7 +18,7 @@ namespace tps274c65configurator
 			sHSSReceiveTransaction recvCommand = new sHSSReceiveTransaction();
 			recvCommand.addr = getCurrentCondorConfig().getDeviceAddress();
 			recvCommand.recData = (byte*)Marshal.AllocHGlobal(128).ToPointer();
-			recvCommand.reportID = 0x3E;
+			recvCommand.reportID = HSSCommunicationManager.HSS_CONFIG_ID;
 			recvCommand.receiveSize = 20;
 			commManager.getPacketData(recvCommand);
 			GC.KeepAlive(this);
@@ -724,7 +724,7 @@ namespace tps274c65configurator
 
 				recvCommand.addr = curConfig.getDeviceAddress();
 				recvCommand.recData = (byte*)Marshal.AllocHGlobal ( 128 ).ToPointer();
-				recvCommand.reportID = 0x3E;
+				recvCommand.reportID = HSSCommunicationManager.HSS_CONFIG_ID;
 				recvCommand.receiveSize = 20;
 
 				commManager.getPacketData ( recvCommand );

@@ -338,8 +338,8 @@ namespace tps274c65configurator
 				txn.addr = UNIT_1_ADDR;
 				txn.recData = (byte*)System.Runtime.InteropServices.Marshal.AllocHGlobal(128).ToPointer();
 
-				// The reply is read as report 0x3c with 12 bytes expected, into a 128-byte buffer.
-				txn.reportID = 0x3c;
+				// The reply is read as report HSS_FAULT_ID with 12 bytes expected, into a 128-byte buffer.
+				txn.reportID = HSSCommunicationManager.HSS_FAULT_ID;
 				txn.receiveSize = 12;
 
 				commManager.getPacketData(txn);
@@ -353,7 +353,7 @@ namespace tps274c65configurator
 				txn.addr = UNIT_2_ADDR;
 				txn.recData = (byte*)System.Runtime.InteropServices.Marshal.AllocHGlobal(128).ToPointer();
 
-				txn.reportID = 0x3c;
+				txn.reportID = HSSCommunicationManager.HSS_FAULT_ID;
 				txn.receiveSize = 12;
 
 				commManager.getPacketData(txn);
@@ -585,7 +585,7 @@ namespace tps274c65configurator
 										if (tempStr == null) {
 											break;
 										}
-										else if (tempStr == (5).ToString()) {
+										else if (tempStr == UNIT_2_ADDR.ToString()) {
 											break;
 										}
 
@@ -597,7 +597,7 @@ namespace tps274c65configurator
 									if (tempStr != null) {
 										// The second address line is skipped only when it reads "5";
 										// otherwise that line is handed to the parser.
-										if (tempStr == (5).ToString())
+										if (tempStr == UNIT_2_ADDR.ToString())
 										{
 											tempStr = file.ReadLine();
 										}

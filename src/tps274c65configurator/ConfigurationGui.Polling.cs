@@ -90,7 +90,7 @@ namespace tps274c65configurator {
 						tran2.recData = ((byte*)(malloc(((uint)(128)))));
 						// Fault replies use report ID 60 with 12 bytes expected, into a 128-byte
 						// receive buffer.
-						tran2.reportID = 60;
+						tran2.reportID = HSSCommunicationManager.HSS_FAULT_ID;
 						tran2.receiveSize = 12;
 						gui.commManager.getPacketData(tran2);
 						free(faultbuf);
@@ -101,7 +101,7 @@ namespace tps274c65configurator {
 						sHSSReceiveTransaction tran = new sHSSReceiveTransaction();
 						tran.addr = 5;
 						tran.recData = ((byte*)(malloc(((uint)(128)))));
-						tran.reportID = 60;
+						tran.reportID = HSSCommunicationManager.HSS_FAULT_ID;
 						tran.receiveSize = 12;
 						gui.commManager.getPacketData(tran);
 						free(faultbuf);
@@ -138,7 +138,7 @@ namespace tps274c65configurator {
 					sHSSReceiveTransaction tran = new sHSSReceiveTransaction();
 					tran.addr = 0;
 					tran.recData = ((byte*)(malloc(((uint)(128)))));
-					tran.reportID = 61;
+					tran.reportID = HSSCommunicationManager.HSS_SENSE_ID;
 					tran.receiveSize = 10;
 					gui.commManager.getPacketData(tran);
 				}

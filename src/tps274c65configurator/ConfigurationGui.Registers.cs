@@ -445,7 +445,7 @@ namespace tps274c65configurator
 				sHSSReceiveTransaction recvCommand = new sHSSReceiveTransaction();
 				recvCommand.addr = address;
 				recvCommand.recData = (byte*)Marshal.AllocHGlobal(128).ToPointer();
-				recvCommand.reportID = 59;
+				recvCommand.reportID = HSSCommunicationManager.HSS_RAWREAD_ID;
 				recvCommand.receiveSize = 4;
 				commManager.getPacketData(recvCommand);
 			}
