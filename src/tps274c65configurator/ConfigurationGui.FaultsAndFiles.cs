@@ -50,19 +50,16 @@ namespace tps274c65configurator
 		/// on whatever is on display.
 		/// </summary>
 		private void porFaultBox_Click(object sender, System.EventArgs e) {
-			HSSFault whichFault = porFault;
 			curFault = porFault;
 			handleFaultClick(porFault);
 		}
 		private void uvFaultBox_Click(object sender, System.EventArgs e) {
-			HSSFault whichFault = uvFault;
 			curFault = uvFault;
-			handleFaultClick(whichFault);
+			handleFaultClick(uvFault);
 		}
 		private void uvWarnBox_Click(object sender, System.EventArgs e) {
-			HSSFault whichFault = uvWarnFault;
 			curFault = uvWarnFault;
-			handleFaultClick(whichFault);
+			handleFaultClick(uvWarnFault);
 		}
 
 		/// <summary>
@@ -95,172 +92,140 @@ namespace tps274c65configurator
 
 
 		private void thermalFaultBox_Click(object sender, System.EventArgs e) {
-			HSSFault whichFault = tsdFault;
 			curFault = tsdFault;
-			handleFaultClick(whichFault);
+			handleFaultClick(tsdFault);
 		}
 		private void spiFaultBox_Click(object sender, System.EventArgs e) {
-			HSSFault whichFault = spiFault;
 			curFault = spiFault;
-			handleFaultClick(whichFault);
+			handleFaultClick(spiFault);
 		}
 		private void wdtFaultBox_Click(object sender, System.EventArgs e) {
-			HSSFault whichFault = wdFault;
 			curFault = wdFault;
-			handleFaultClick(whichFault);
+			handleFaultClick(wdFault);
 		}
 		private void vddUVFaultBox_Click(object sender, System.EventArgs e) {
-			HSSFault whichFault = vdduvloFault;
 			curFault = vdduvloFault;
-			handleFaultClick(whichFault);
+			handleFaultClick(vdduvloFault);
 		}
 		private void shtsFaultBoxCh1_Click(object sender, System.EventArgs e) {
-			HSSFault whichFault = sht1Fault;
 			curFault = sht1Fault;
-			handleFaultClick(whichFault);
+			handleFaultClick(sht1Fault);
 		}
 		private void shtsFaultBoxCh2_Click(object sender, System.EventArgs e) {
-			HSSFault whichFault = sht2Fault;
 			curFault = sht2Fault;
-			handleFaultClick(whichFault);
+			handleFaultClick(sht2Fault);
 		}
 		private void shtsFaultBoxCh3_Click(object sender, System.EventArgs e) {
-			HSSFault whichFault = sht3Fault;
 			curFault = sht3Fault;
-			handleFaultClick(whichFault);
+			handleFaultClick(sht3Fault);
 		}
 		private void shtsFaultBoxCh4_Click(object sender, System.EventArgs e) {
-			HSSFault whichFault = sht4Fault;
 			curFault = sht4Fault;
-			handleFaultClick(whichFault);
+			handleFaultClick(sht4Fault);
 		}
 
 		private void wbOffFaultCh1_Click(object sender, System.EventArgs e) {
-			HSSFault whichFault = wbOff1Fault;
 			curFault = wbOff1Fault;
-			handleFaultClick(whichFault);
+			handleFaultClick(wbOff1Fault);
 		}
 		private void wbOffFaultCh2_Click(object sender, System.EventArgs e) {
-			HSSFault whichFault = wbOff2Fault;
 			curFault = wbOff2Fault;
-			handleFaultClick(whichFault);
+			handleFaultClick(wbOff2Fault);
 		}
 		private void wbOffFaultCh3_Click(object sender, System.EventArgs e) {
-			HSSFault whichFault = wbOff3Fault;
 			curFault = wbOff3Fault;
-			handleFaultClick(whichFault);
+			handleFaultClick(wbOff3Fault);
 		}
 		private void wbOffFaultCh4_Click(object sender, System.EventArgs e) {
-			HSSFault whichFault = wbOff4Fault;
 			curFault = wbOff4Fault;
-			handleFaultClick(whichFault);
+			handleFaultClick(wbOff4Fault);
 		}
 
 		private void wbOnFaultCh1_Click(object sender, System.EventArgs e) {
-			HSSFault whichFault = wbOn1Fault;
 			curFault = wbOn1Fault;
-			handleFaultClick(whichFault);
+			handleFaultClick(wbOn1Fault);
 		}
 		private void wbOnFaultCh2_Click(object sender, System.EventArgs e) {
-			HSSFault whichFault = wbOn2Fault;
 			curFault = wbOn2Fault;
-			handleFaultClick(whichFault);
+			handleFaultClick(wbOn2Fault);
 		}
 		private void wbOnFaultCh3_Click(object sender, System.EventArgs e) {
-			HSSFault whichFault = wbOn3Fault;
 			curFault = wbOn3Fault;
-			handleFaultClick(whichFault);
+			handleFaultClick(wbOn3Fault);
 		}
 
 		private void wbOnFaultCh4_Click(object sender, System.EventArgs e) {
-			HSSFault whichFault = wbOn4Fault;
 			curFault = wbOn4Fault;
-			handleFaultClick(whichFault);
+			handleFaultClick(wbOn4Fault);
 		}
 
 		private void ilimFaultBoxCh1_Click(object sender, System.EventArgs e) {
-			HSSFault whichFault = ilim1Fault;
 			curFault = ilim1Fault;
-			handleFaultClick(whichFault);
+			handleFaultClick(ilim1Fault);
 		}
 		private void ilimFaultBoxCh2_Click(object sender, System.EventArgs e) {
-			HSSFault whichFault = ilim2Fault;
 			curFault = ilim2Fault;
-			handleFaultClick(whichFault);
+			handleFaultClick(ilim2Fault);
 		}
 		private void ilimFaultBoxCh3_Click(object sender, System.EventArgs e) {
-			HSSFault whichFault = ilim3Fault;
 			curFault = ilim3Fault;
-			handleFaultClick(whichFault);
+			handleFaultClick(ilim3Fault);
 		}
 		private void ilimFaultBoxCh4_Click(object sender, System.EventArgs e) {
-			HSSFault whichFault = ilim4Fault;
 			curFault = ilim4Fault;
-			handleFaultClick(whichFault);
+			handleFaultClick(ilim4Fault);
 		}
 
 		private void tsdFaultBoxCh1_Click(object sender, System.EventArgs e) {
-			HSSFault whichFault = tsd1Fault;
 			curFault = tsd1Fault;
-			handleFaultClick(whichFault);
+			handleFaultClick(tsd1Fault);
 		}
 		private void tsdFaultBoxCh2_Click(object sender, System.EventArgs e) {
-			HSSFault whichFault = tsd2Fault;
 			curFault = tsd2Fault;
-			handleFaultClick(whichFault);
+			handleFaultClick(tsd2Fault);
 		}
 		private void tsdFaultBoxCh3_Click(object sender, System.EventArgs e) {
-			HSSFault whichFault = tsd3Fault;
 			curFault = tsd3Fault;
-			handleFaultClick(whichFault);
+			handleFaultClick(tsd3Fault);
 		}
 		private void tsdFaultBoxCh4_Click(object sender, System.EventArgs e) {
-			HSSFault whichFault = tsd4Fault;
 			curFault = tsd4Fault;
-			handleFaultClick(whichFault);
+			handleFaultClick(tsd4Fault);
 		}
 
 		private void tWarnBoxCh1_Click(object sender, System.EventArgs e) {
-			HSSFault whichFault = tw1Fault;
 			curFault = tw1Fault;
-			handleFaultClick(whichFault);
+			handleFaultClick(tw1Fault);
 		}
 		private void tWarnBoxCh2_Click(object sender, System.EventArgs e) {
-			HSSFault whichFault = tw2Fault;
 			curFault = tw2Fault;
-			handleFaultClick(whichFault);
+			handleFaultClick(tw2Fault);
 		}
 		private void tWarnBoxCh3_Click(object sender, System.EventArgs e) {
-			HSSFault whichFault = tw3Fault;
 			curFault = tw3Fault;
-			handleFaultClick(whichFault);
+			handleFaultClick(tw3Fault);
 		}
 
 		private void tWarnBoxCh4_Click(object sender, System.EventArgs e) {
-			HSSFault whichFault = tw4Fault;
 			curFault = tw4Fault;
-			handleFaultClick(whichFault);
+			handleFaultClick(tw4Fault);
 		}
 
 		private void rvsrBoxCh1_Click(object sender, System.EventArgs e) {
-			HSSFault whichFault = rvsr1Fault;
 			curFault = rvsr1Fault;
-			handleFaultClick(whichFault);
+			handleFaultClick(rvsr1Fault);
 		}
 		private void rvsrBoxCh2_Click(object sender, System.EventArgs e) {
-			HSSFault whichFault = rvsr2Fault;
 			curFault = rvsr2Fault;
-			handleFaultClick(whichFault);
+			handleFaultClick(rvsr2Fault);
 		}
 		private void rvsrBoxCh3_Click(object sender, System.EventArgs e) {
-			HSSFault whichFault = rvsr3Fault;
 			curFault = rvsr3Fault;
-			handleFaultClick(whichFault);
+			handleFaultClick(rvsr3Fault);
 		}
 		private void rvsrBoxCh4_Click(object sender, System.EventArgs e) {
-			HSSFault whichFault = rvsr4Fault;
 			curFault = rvsr4Fault;
-			handleFaultClick(whichFault);
+			handleFaultClick(rvsr4Fault);
 		}
 
 
@@ -382,7 +347,7 @@ namespace tps274c65configurator
 				// pairs. The loader splits the sections on the second address, and it has to read
 				// exactly "5".
 				file.WriteLine("/* Device Address #1 (0x02) */");
-				file.WriteLine((int)(condorConfig1.getDeviceAddress()));
+				file.WriteLine(condorConfig1.getDeviceAddress());
 
 				file.WriteLine("/* TPS274C65_SW_STATE */");
 				// Offsets and values are written in decimal, so a line such as "29,3" is read back
@@ -424,7 +389,7 @@ namespace tps274c65configurator
 				file.WriteLine("{0},{1}", TPS274C65_ADC_CONF_ADC_REG_OFFSET, condorConfig1.getADCConf());
 
 				file.WriteLine("/* Device Address #2 (0x05) */");
-				file.WriteLine((int)(condorConfig2.getDeviceAddress()));
+				file.WriteLine(condorConfig2.getDeviceAddress());
 
 				file.WriteLine("/* TPS274C65_SW_STATE */");
 				file.WriteLine("{0},{1}", TPS274C65_SW_CONF_REG_OFFSET, condorConfig2.getEnable());
@@ -506,8 +471,7 @@ namespace tps274c65configurator
 											tempStr = file.ReadLine();
 										}
 										else{
-											char[] delimeter = { ',' };
-											string[] configLine = tempStr.Split(delimeter);
+											string[] configLine = tempStr.Split(',');
 											// Lines that don't have exactly one comma, such as a stray
 											// address line or a blank line, are skipped rather than
 											// failing the load.
@@ -607,8 +571,7 @@ namespace tps274c65configurator
 												tempStr = file.ReadLine();
 											}
 											else {
-												char[] delimeter = { ',' };
-												string[] configLine = tempStr.Split(delimeter);
+												string[] configLine = tempStr.Split(',');
 												if (configLine.Length != 2) {
 													tempStr = file.ReadLine();
 												}
