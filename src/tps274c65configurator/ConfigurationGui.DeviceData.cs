@@ -21,7 +21,6 @@ namespace tps274c65configurator
 			recvCommand.reportID = HSSCommunicationManager.HSS_CONFIG_ID;
 			recvCommand.receiveSize = 20;
 			commManager.getPacketData(recvCommand);
-			GC.KeepAlive(this);
 
 		}
 
@@ -93,7 +92,6 @@ namespace tps274c65configurator
 				// recData must not be used after this point. The requester must not free it
 				// either, or it would be freed twice.
 				Marshal.FreeHGlobal ( new IntPtr ( cmd.recData ) );
-				GC.KeepAlive ( this );
 			}
 		}
 
@@ -501,26 +499,22 @@ namespace tps274c65configurator
 		{
 			if ( format == 0 )
 			{
-				GC.KeepAlive(this);
 				// Full scale is 3.36 at raw 255. Raw 100 gives 1.3176..., which rounds up to 1.32.
-				return (float)( (float)Math.Ceiling ( (float)( rawValue * 3360 / 255000.0 * 100 ) ) / 100.0 );
+				return (float)( Math.Ceiling ( (float)( rawValue * 3360 / 255000.0 * 100 ) ) / 100.0 );
 			}
 			else if ( format == 8 )//temp
 			{
-				GC.KeepAlive(this);
 				// The slope is negative, so higher raw values mean lower temperatures. Raw 153
 				// gives (153 - 210) / -0.57 = 100.0, and raw 210 gives 0.
-				return (float)( (float)Math.Ceiling ( (float)( ( rawValue - 210 ) / -0.57f * 100.0 ) ) / 100.0 );
+				return (float)( Math.Ceiling ( (float)( ( rawValue - 210 ) / -0.57f * 100.0 ) ) / 100.0 );
 			}
 			else if ( format == 12 )//vin
 			{
-				GC.KeepAlive(this);
 				// Raw 170 gives 170 * 2 / 17 = 20.0 V, and raw 255 gives 30.0 V.
-				return (float)( (float)Math.Ceiling ( (float)( rawValue * 2 / 17.0 * 100 ) ) / 100.0 );
+				return (float)( Math.Ceiling ( (float)( rawValue * 2 / 17.0 * 100 ) ) / 100.0 );
 			}
 			else
 			{
-				GC.KeepAlive(this);
 				return 0;
 			}
 		}
@@ -545,7 +539,6 @@ namespace tps274c65configurator
 					localOffset = 0;
 				else
 					localOffset = 4;
-				byte cond_offset = (byte)( localOffset );
 
 				int maxSamples;
 				// A non-numeric entry or a value below 10 is replaced with 10, so the chart always
@@ -562,9 +555,7 @@ namespace tps274c65configurator
 				// is hidden. Only enabled series raise it.
 				curAxisMax = 0.01f;
 				//channel one
-				uint curOffset = cond_offset;
-
-				byte value = *( buffer + curOffset );
+				byte value = *( buffer + localOffset );
 				float normalized = convertRawADCValue ( value, curDataFormat );
 
 				if ( normalized > 0.01f
@@ -573,11 +564,7 @@ namespace tps274c65configurator
 					curAxisMax = normalized;
 				}
 
-				double[] ch1Array =
-				{
-					normalized
-				};
-				this.senseChart.Series[0].Points.Add ( ch1Array );
+				this.senseChart.Series[0].Points.Add ( normalized );
 
 
 				// Sense readings below 1.0 in format 0 are shown with the "m" prefix. For example,
@@ -597,7 +584,7 @@ namespace tps274c65configurator
 					this.senseChart.Series[0].Points.RemoveAt ( 0 );
 
 				//second channel
-				value = *( buffer + curOffset + 1 );
+				value = *( buffer + localOffset + 1 );
 				normalized = convertRawADCValue ( value, curDataFormat );
 
 				if ( normalized > curAxisMax && this.senseChart.Series[1].Enabled )
@@ -605,11 +592,7 @@ namespace tps274c65configurator
 					curAxisMax = normalized;
 				}
 
-				double[] ch2Array =
-				{
-					normalized
-				};
-				this.senseChart.Series[1].Points.Add ( ch2Array );
+				this.senseChart.Series[1].Points.Add ( normalized );
 
 
 				if ( normalized < 1.0 && curDataFormat == 0 )
@@ -625,7 +608,7 @@ namespace tps274c65configurator
 					this.senseChart.Series[1].Points.RemoveAt ( 0 );
 
 				//third channel
-				value = *(buffer + curOffset + 2);
+				value = *(buffer + localOffset + 2);
 				normalized = convertRawADCValue ( value, curDataFormat );
 
 				if ( normalized > curAxisMax  && this.senseChart.Series[2].Enabled )
@@ -633,11 +616,7 @@ namespace tps274c65configurator
 					curAxisMax = normalized;
 				}
 
-				double[] ch3Array =
-				{
-					normalized
-				};
-				this.senseChart.Series[2].Points.Add ( ch3Array );
+				this.senseChart.Series[2].Points.Add ( normalized );
 
 
 				if ( normalized < 1.0 && curDataFormat == 0 )
@@ -653,7 +632,7 @@ namespace tps274c65configurator
 					this.senseChart.Series[2].Points.RemoveAt ( 0 );
 
 				//fourth channel
-				value = *(buffer + curOffset + 3);
+				value = *(buffer + localOffset + 3);
 				normalized = convertRawADCValue ( value, curDataFormat );
 
 				if ( normalized > curAxisMax && this.senseChart.Series[3].Enabled )
@@ -661,11 +640,7 @@ namespace tps274c65configurator
 					curAxisMax = normalized;
 				}
 
-				double[] ch4Array =
-				{
-					normalized
-				};
-				this.senseChart.Series[3].Points.Add ( ch4Array );
+				this.senseChart.Series[3].Points.Add ( normalized );
 
 
 				if ( normalized < 1.0 && curDataFormat == 0 )
@@ -685,7 +660,7 @@ namespace tps274c65configurator
 				this.senseChart.ChartAreas[0].AxisY.Minimum = 0;
 				// Adds 10% headroom and then rounds up to a whole number. A peak of 2.5 gives
 				// 2.75, shown as 3; the 0.01 floor gives 1.
-				this.senseChart.ChartAreas[0].AxisY.Maximum = (float)(Math.Ceiling(curAxisMax*1.1));
+				this.senseChart.ChartAreas[0].AxisY.Maximum = Math.Ceiling(curAxisMax*1.1);
 
 				//update voltage reading
 				normalized = convertRawADCValue(*(buffer + 8), 12);
@@ -728,7 +703,6 @@ namespace tps274c65configurator
 				recvCommand.receiveSize = 20;
 
 				commManager.getPacketData ( recvCommand );
-				GC.KeepAlive ( this );
 			}
 		}
 

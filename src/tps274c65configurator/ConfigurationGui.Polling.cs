@@ -45,13 +45,13 @@ namespace tps274c65configurator {
 		/// at most one queued request per wake. A 0 closes the device and any other value opens it.
 		/// The UI is updated after each request is handled.
 		/// </summary>
-		private static unsafe void connectionThreadFunction(object obj) {
-			ConfigurationGui gui = ((ConfigurationGui)(obj));
+		private static void connectionThreadFunction(object obj) {
+			ConfigurationGui gui = (ConfigurationGui)obj;
 			// A 1 is queued before the loop starts, so the first pass opens the device without any
 			// outside request.
-			connQueue.Enqueue(((byte)(1)));
+			connQueue.Enqueue(1);
 			do {
-				Sleep(((uint)(200)));
+				Sleep(200);
 
 				// The queue is only checked every 200 ms, so a request can wait up to about that
 				// long before it is handled.
@@ -75,36 +75,36 @@ namespace tps274c65configurator {
 		/// manualUpdateEnabled is set.
 		/// </summary>
 		private static unsafe void faultReadFunctionThread(object obj) {
-			ConfigurationGui gui = ((ConfigurationGui)(obj));
+			ConfigurationGui gui = (ConfigurationGui)obj;
 			do {
-				Sleep(((uint)(500)));
+				Sleep(500);
 
 				if ((gui.commManager.isHidDeviceConnected() && (manualUpdateEnabled == false))) {
 					// Selection 2 polls address 2. Any other selection polls address 5, matching
 					// how getCurrentCondorConfig maps the selection.
 					if ((curSelectedDevice == 2)) {
-						HSSCommand* faultbuf = hssService.create_HSSCommand(5, 2, 0, 0);
-						gui.commManager.sendPacketData(hssService.get_HSSCommand_buf(faultbuf), ((ushort)(hssService.get_HSSCommand_length(faultbuf))));
-						sHSSReceiveTransaction tran2 = new sHSSReceiveTransaction();
-						tran2.addr = 2;
-						tran2.recData = ((byte*)(malloc(((uint)(128)))));
+						HSSCommand* faultCommand = hssService.create_HSSCommand(5, 2, 0, 0);
+						gui.commManager.sendPacketData(hssService.get_HSSCommand_buf(faultCommand), hssService.get_HSSCommand_length(faultCommand));
+						sHSSReceiveTransaction tran = new sHSSReceiveTransaction();
+						tran.addr = 2;
+						tran.recData = (byte*)malloc(128);
 						// Fault replies use report ID 60 with 12 bytes expected, into a 128-byte
 						// receive buffer.
-						tran2.reportID = HSSCommunicationManager.HSS_FAULT_ID;
-						tran2.receiveSize = 12;
-						gui.commManager.getPacketData(tran2);
-						free(faultbuf);
-					}
-					else {
-						HSSCommand* faultbuf = hssService.create_HSSCommand(5, 5, 0, 0);
-						gui.commManager.sendPacketData(hssService.get_HSSCommand_buf(faultbuf), ((ushort)(hssService.get_HSSCommand_length(faultbuf))));
-						sHSSReceiveTransaction tran = new sHSSReceiveTransaction();
-						tran.addr = 5;
-						tran.recData = ((byte*)(malloc(((uint)(128)))));
 						tran.reportID = HSSCommunicationManager.HSS_FAULT_ID;
 						tran.receiveSize = 12;
 						gui.commManager.getPacketData(tran);
-						free(faultbuf);
+						free(faultCommand);
+					}
+					else {
+						HSSCommand* faultCommand = hssService.create_HSSCommand(5, 5, 0, 0);
+						gui.commManager.sendPacketData(hssService.get_HSSCommand_buf(faultCommand), hssService.get_HSSCommand_length(faultCommand));
+						sHSSReceiveTransaction tran = new sHSSReceiveTransaction();
+						tran.addr = 5;
+						tran.recData = (byte*)malloc(128);
+						tran.reportID = HSSCommunicationManager.HSS_FAULT_ID;
+						tran.receiveSize = 12;
+						gui.commManager.getPacketData(tran);
+						free(faultCommand);
 					}
 				}
 			}
@@ -130,14 +130,14 @@ namespace tps274c65configurator {
 		/// address 0, whatever device is selected.
 		/// </summary>
 		private static unsafe void senseReadFunctionThread(object obj) {
-			ConfigurationGui gui = ((ConfigurationGui)(obj));
+			ConfigurationGui gui = (ConfigurationGui)obj;
 			do {
-				Sleep(((uint)(300)));
+				Sleep(300);
 
 				if ((gui.commManager.isHidDeviceConnected() && (gui.isCurrentSenseEnabled == true))) {
 					sHSSReceiveTransaction tran = new sHSSReceiveTransaction();
 					tran.addr = 0;
-					tran.recData = ((byte*)(malloc(((uint)(128)))));
+					tran.recData = (byte*)malloc(128);
 					tran.reportID = HSSCommunicationManager.HSS_SENSE_ID;
 					tran.receiveSize = 10;
 					gui.commManager.getPacketData(tran);
