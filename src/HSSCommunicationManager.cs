@@ -72,7 +72,7 @@ internal partial class HSSCommunicationManager : HSSConnectionEventInterface
         this.paramThreadStart = new ParameterizedThreadStart(HSSCommunicationManager.receiveThreadMethod);
     }
 
-    public virtual unsafe event HSSConnectionEventDelegate hssConectionDelegate
+    public virtual event HSSConnectionEventDelegate hssConectionDelegate
     {
         // Synchronized accessors lock the instance, so handlers can be added or removed while a
         // receive thread raises the event.
@@ -89,7 +89,7 @@ internal partial class HSSCommunicationManager : HSSConnectionEventInterface
     }
 
     [SpecialName]
-    protected virtual unsafe void raise_hssConectionDelegate([MarshalAs(UnmanagedType.U1)] bool value0)
+    protected virtual void raise_hssConectionDelegate([MarshalAs(UnmanagedType.U1)] bool value0)
     {
         // Copies the handler to a local first, so a handler removed on another thread between the
         // null check and the call cannot cause a null call.
@@ -107,14 +107,12 @@ internal partial class HSSCommunicationManager : HSSConnectionEventInterface
         // Marks the device as disconnected, so any later getPacketData call returns false instead
         // of starting a thread.
         this.deviceConnected = false;
-        // Don't let the GC screw us here.
-        GC.KeepAlive(this);
     }
 
     // Get the HSS Data.
     // Create new thread for receive routine.
     [return: MarshalAs(UnmanagedType.U1)]
-    public unsafe bool getPacketData(sHSSReceiveTransaction trans)
+    public bool getPacketData(sHSSReceiveTransaction trans)
     {
         // Returns false without starting a thread, so no receive finished event fires for this
         // transaction.
@@ -132,12 +130,12 @@ internal partial class HSSCommunicationManager : HSSConnectionEventInterface
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public unsafe bool isHidDeviceConnected()
+    public bool isHidDeviceConnected()
     {
         return this.deviceConnected;
     }
 
-    public virtual unsafe event HSSDeviceReceiveFinished hssReceiveBufferDelegate
+    public virtual event HSSDeviceReceiveFinished hssReceiveBufferDelegate
     {
         [MethodImpl(MethodImplOptions.Synchronized)]
         add
@@ -152,7 +150,7 @@ internal partial class HSSCommunicationManager : HSSConnectionEventInterface
     }
 
     [SpecialName]
-    protected virtual unsafe void raise_hssReceiveBufferDelegate(sHSSReceiveTransaction value0)
+    protected virtual void raise_hssReceiveBufferDelegate(sHSSReceiveTransaction value0)
     {
         HSSDeviceReceiveFinished e = this.receiveFinishedHandler;
         if (e != null)

@@ -12,9 +12,9 @@ internal class HSSFault
 {
     private string faultDescription;
     private string faultName;
-    private unsafe uint count;
+    private uint count;
     [MarshalAs(UnmanagedType.U1)]
-    private unsafe bool curFaulted;
+    private bool curFaulted;
     private System.ValueType lastFault;
     /// <summary>
     /// Counts fault onsets rather than samples: count and lastFault change only on a transition
@@ -28,17 +28,15 @@ internal class HSSFault
 
     public void setFaultState([MarshalAs(UnmanagedType.U1)] bool faultStatus)
     {
-        bool trueVals = true;
         // Repeated true reports while already faulted are ignored, so polling the same fault ten
         // times in a row still counts once.
-        if (faultStatus == trueVals)
+        if (faultStatus == true)
         {
             if (!curFaulted)
             {
                 curFaulted = true;
                 count = count + 1;
-                System.DateTime curDate = System.DateTime.Now;
-                this.lastFault = curDate;
+                this.lastFault = System.DateTime.Now;
             }
         }
         else if (faultStatus == false)
@@ -54,7 +52,7 @@ internal class HSSFault
         return this.curFaulted;
     }
 
-    public unsafe uint getFaultCount()
+    public uint getFaultCount()
     {
         return this.count;
     }
