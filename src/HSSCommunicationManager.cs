@@ -89,14 +89,14 @@ internal partial class HSSCommunicationManager : HSSConnectionEventInterface
     }
 
     [SpecialName]
-    protected virtual void raise_hssConectionDelegate([MarshalAs(UnmanagedType.U1)] bool value0)
+    protected virtual void raise_hssConectionDelegate([MarshalAs(UnmanagedType.U1)] bool connected)
     {
         // Copies the handler to a local first, so a handler removed on another thread between the
         // null check and the call cannot cause a null call.
         HSSConnectionEventDelegate e = this.connectionEventHandler;
         if (e != null)
         {
-            e(value0);
+            e(connected);
         }
     }
     // close the current HID device object.
@@ -150,12 +150,12 @@ internal partial class HSSCommunicationManager : HSSConnectionEventInterface
     }
 
     [SpecialName]
-    protected virtual void raise_hssReceiveBufferDelegate(sHSSReceiveTransaction value0)
+    protected virtual void raise_hssReceiveBufferDelegate(sHSSReceiveTransaction trans)
     {
         HSSDeviceReceiveFinished e = this.receiveFinishedHandler;
         if (e != null)
         {
-            e(value0);
+            e(trans);
         }
     }
 

@@ -12,19 +12,19 @@ namespace std
     internal struct exception_ptr
     {
         [SpecialName]
-        public unsafe static void CopyFrom(exception_ptr* A_0, exception_ptr* A_1)
+        public unsafe static void CopyFrom(exception_ptr* destination, exception_ptr* source)
         {
             // A null destination makes the copy a no-op; the source is not checked here.
-            if (A_0 != null)
+            if (destination != null)
             {
-                Module1.__ExceptionPtrCopy(A_0, A_1);
+                Module1.__ExceptionPtrCopy(destination, source);
             }
         }
 
         [SpecialName]
-        public unsafe static void Destroy(exception_ptr* A_0)
+        public unsafe static void Destroy(exception_ptr* pointer)
         {
-            Module1.__ExceptionPtrDestroy(A_0);
+            Module1.__ExceptionPtrDestroy(pointer);
         }
     }
 }

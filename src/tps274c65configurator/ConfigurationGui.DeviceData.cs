@@ -467,24 +467,24 @@ namespace tps274c65configurator
 				//
 				//disable things which require conditions
 				//
-				bool disable = ( curConfig.getEnable() & 0xF ) == 0;
-				inrushLimitBox.Enabled = disable;
-				ilimBehaviorBox.Enabled = disable;
-				parallel12CheckBox.Enabled = disable;
-				parallel34CheckBox.Enabled = disable;
-				less800mABox.Enabled = disable;
-				greater800mABox.Enabled = disable;
-				separateIlimBox.Enabled = disable;
-				rcbCheckBox.Enabled = disable;
-				chan12CurrentLimitBox.Enabled = disable;
-				chan12DurationBox.Enabled = disable;
-				chan34CurrentLimitBox.Enabled = disable;
-				chan34DurationBox.Enabled = disable;
-				rc1Box.Enabled = disable;
-				rc2Box.Enabled = disable;
-				rc3Box.Enabled = disable;
-				rc4Box.Enabled = disable;
-				loadConfigMenuItem.Enabled = disable;
+				bool allChannelsOff = ( curConfig.getEnable() & 0xF ) == 0;
+				inrushLimitBox.Enabled = allChannelsOff;
+				ilimBehaviorBox.Enabled = allChannelsOff;
+				parallel12CheckBox.Enabled = allChannelsOff;
+				parallel34CheckBox.Enabled = allChannelsOff;
+				less800mABox.Enabled = allChannelsOff;
+				greater800mABox.Enabled = allChannelsOff;
+				separateIlimBox.Enabled = allChannelsOff;
+				rcbCheckBox.Enabled = allChannelsOff;
+				chan12CurrentLimitBox.Enabled = allChannelsOff;
+				chan12DurationBox.Enabled = allChannelsOff;
+				chan34CurrentLimitBox.Enabled = allChannelsOff;
+				chan34DurationBox.Enabled = allChannelsOff;
+				rc1Box.Enabled = allChannelsOff;
+				rc2Box.Enabled = allChannelsOff;
+				rc3Box.Enabled = allChannelsOff;
+				rc4Box.Enabled = allChannelsOff;
+				loadConfigMenuItem.Enabled = allChannelsOff;
 
 				dontRunEvents = lastDontRun;
 			}
