@@ -1,8 +1,3 @@
-using System.Windows.Forms;
-using System.Timers;
-using System.Resources;
-using System.Windows.Forms.DataVisualization.Charting;
-using System.Runtime.CompilerServices;
 /// <summary>
 /// Holds one switch chip's register values, masks and last fault status as plain bytes, keyed by
 /// its device address; no validation or bit checks are done on any value stored here.

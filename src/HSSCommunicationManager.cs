@@ -1,10 +1,5 @@
 using System;
-using System.Collections.Generic;
 using System.Threading;
-using System.Windows.Forms;
-using System.Timers;
-using System.Resources;
-using System.Windows.Forms.DataVisualization.Charting;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 /// <summary>

@@ -1,9 +1,3 @@
-using System;
-using System.Windows.Forms;
-using System.Timers;
-using System.Resources;
-using System.Windows.Forms.DataVisualization.Charting;
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 /*This is a Fault/status Monitor class. It is used to determine if status is constantly changing or if the status must be updated or changed.
  * It keeps track of fault counts and last fault time for the status or faults.

@@ -1,8 +1,3 @@
-using System.Drawing;
-using System.Windows.Forms;
-using System.Timers;
-using System.Resources;
-using System.Windows.Forms.DataVisualization.Charting;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 namespace std
