@@ -37,11 +37,11 @@ internal partial class HSSCommunicationManager : HSSConnectionEventInterface
     // Device receive transaction complete event.
     private HSSDeviceReceiveFinished receiveFinishedHandler;
 
-    public static byte HSS_FEATURE_ID = 63; // Bidirectional feature report ID. 
-    public static byte HSS_CONFIG_ID = 62; // Bidirectional config report ID.
-    public static byte HSS_SENSE_ID = 61; // Bidirectional sense data report ID.
-    public static byte HSS_FAULT_ID = 60; // Bidirectional fault report ID.
-    public static byte HSS_RAWREAD_ID = 59; // Bidirectional raw read report ID.
+    public const byte HSS_FEATURE_ID = 63; // Bidirectional feature report ID. 
+    public const byte HSS_CONFIG_ID = 62; // Bidirectional config report ID.
+    public const byte HSS_SENSE_ID = 61; // Bidirectional sense data report ID.
+    public const byte HSS_FAULT_ID = 60; // Bidirectional fault report ID.
+    public const byte HSS_RAWREAD_ID = 59; // Bidirectional raw read report ID.
     /// <summary>
     /// Value every valid report must carry; it is checked against each report to confirm the report
     /// is valid.

@@ -51,14 +51,14 @@ namespace tps274c65configurator
 			{
 				switch ( cmd.reportID )
 				{
-				case 59:
+				case HSSCommunicationManager.HSS_RAWREAD_ID:
 					handleRawReadResponse ( cmd );
 
 					break;
 				// A fault report always updates the stored status of the addressed chip. The fault
 				// panel is redrawn only if that chip is the one selected, so a background chip
 				// never overwrites what is shown.
-				case 60:
+				case HSSCommunicationManager.HSS_FAULT_ID:
 					if ( cmd.addr == 2 )
 					{
 						condorConfig1.setFaultStatus ( recData + 2 );
@@ -72,12 +72,12 @@ namespace tps274c65configurator
 							updateFaultGuiFromConfig ( condorConfig2 );
 					}
 					break;
-				case 61:
+				case HSSCommunicationManager.HSS_SENSE_ID:
 					updateCurrentSenseGUI ( cmd );
 					break;
 				// Any address other than 2 is stored into the second configuration. The form is
 				// refreshed only for the selected device.
-				case 62:
+				case HSSCommunicationManager.HSS_CONFIG_ID:
 					if ( cmd.addr == 2 )
 						condorConfig1.updateFromBuffer ( recData + 2 );
 					else
